@@ -51,7 +51,7 @@ public class CameraSize : MonoBehaviour
             }
             else if (ratio == 2.11f)
             {
-                GetComponent<Camera>().orthographicSize = 14.5f;
+                GetComponent<Camera>().orthographicSize = 16.12f;
             }
         }
         
